@@ -1,3 +1,4 @@
+namespace localhost.PrinolorIO {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://localhost/PrinolorIO/", ConfigurationName="PrinolorIO")]
 public interface PrinolorIO
@@ -104,4 +105,5 @@ public interface PrinolorIO
     
     [System.ServiceModel.OperationContractAttribute(Action="http://localhost/PrinolorIO/PrinolorIO/GetPrinterInfo", ReplyAction="http://localhost/PrinolorIO/PrinolorIO/GetPrinterInfoResponse")]
     System.Threading.Tasks.Task<GetPrinterInfoResponse> GetPrinterInfoAsync(GetPrinterInfoRequest request);
+}
 }

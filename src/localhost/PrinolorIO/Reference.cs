@@ -351,7 +351,6 @@ namespace localhost.PrinolorIO {
             }
         }
     }
-}
 
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -555,4 +554,5 @@ public partial class FinishPageRequestBody {
     public FinishPageRequestBody(localhost.PrinolorIO.JobHandle handle) {
         this.handle = handle;
     }
+}
 }

@@ -184,6 +184,7 @@ namespace JalmeTro
                localhost.PrinolorIO.JobHandle m_handle = new localhost.PrinolorIO.JobHandle();
                m_handle.Key = new Guid(keyH);
                proxi.SendData(m_handle, data, sequenceNumber, endFlag);
+               ret = 1;
            }
            catch (Exception ex)
            {

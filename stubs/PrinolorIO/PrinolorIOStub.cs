@@ -52,19 +52,7 @@ namespace PrinolorIOStub
         void Serve()
         {
             while (true)
-            {
-                HttpListenerContext context = listener.GetContext();
-                try
-                {
-                    Answer(context);
-                }
-                catch (Exception ex)
-                {
-                    Console.WriteLine(ex);
-                    context.Response.StatusCode = 500;
-                    context.Response.Close();
-                }
-            }
+                Answer(listener.GetContext());
         }
 
         void Answer(HttpListenerContext context)
@@ -84,11 +72,6 @@ namespace PrinolorIOStub
                 ? TypedMessageConverter.Create(reply.GetType(), action + "Response").ToMessage(reply, MessageVersion.Soap11)
                 : Message.CreateMessage(MessageVersion.Soap11, action + "Response",
                     XmlReader.Create(new StringReader(String.Format("<{0}Response xmlns=\"http://localhost/PrinolorIO/\"/>", op))));
-            Reply(context, message);
-        }
-
-        static void Reply(HttpListenerContext context, Message message)
-        {
             string boundary = "uuid:" + Guid.NewGuid();
             string startUri = "http://tempuri.org/0";
             MemoryStream body = new MemoryStream();

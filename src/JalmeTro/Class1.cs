@@ -59,8 +59,8 @@ namespace JalmeTro
                // built above.
                System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(uri, endpointIdentity, headers);
 
-               // Calling Connect again replaces the stored client without closing the previous
-               // one.
+               // Calling Connect again aborts the previous client and replaces it.
+               proxi?.Abort();
                proxi = new PrinolorIOClient(b, endpointAddress);
 
                proxi.Connect();
@@ -69,8 +69,8 @@ namespace JalmeTro
            catch(Exception ex)
            {
               // WriteAllText overwrites the file, so each log holds only the latest failure of its
-              // method.
-              System.IO.File.WriteAllText(@"C:\temp\logSystemK_Connect.txt", ex.ToString());
+              // method; a log that can't be written is skipped, so no exception leaves.
+              try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_Connect.txt", ex.ToString()); } catch { }
            }
 
            return ret;
@@ -83,11 +83,12 @@ namespace JalmeTro
            try
            {
                proxi.Disconnect();
+               proxi.Close();
                ret = 1;
            }
            catch (Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_Disconnect.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_Disconnect.txt", ex.ToString()); } catch { }
            }
 
            return ret;
@@ -123,7 +124,7 @@ namespace JalmeTro
            }
            catch (Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_StartJob.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_StartJob.txt", ex.ToString()); } catch { }
            }
 
            return ret;
@@ -165,7 +166,7 @@ namespace JalmeTro
            }
            catch (Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_StartPage.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_StartPage.txt", ex.ToString()); } catch { }
            }
            
            
@@ -174,7 +175,8 @@ namespace JalmeTro
        }
 
      /// <summary>
-     /// The whole data array is forwarded together with the caller's sequenceNumber and endFlag.
+     /// The first len bytes of data (all of it when len is larger) are forwarded together with the
+     /// caller's sequenceNumber and endFlag.
      /// </summary>
      public int SendData(String keyH, Byte[] data, int len, int sequenceNumber, bool endFlag) 
        {
@@ -183,12 +185,13 @@ namespace JalmeTro
            {
                localhost.PrinolorIO.JobHandle m_handle = new localhost.PrinolorIO.JobHandle();
                m_handle.Key = new Guid(keyH);
+               Array.Resize(ref data, Math.Min(len, data.Length));
                proxi.SendData(m_handle, data, sequenceNumber, endFlag);
                ret = 1;
            }
            catch (Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_SendData.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_SendData.txt", ex.ToString()); } catch { }
            }
            
            
@@ -210,7 +213,7 @@ namespace JalmeTro
            }
            catch (Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_FinishPage.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_FinishPage.txt", ex.ToString()); } catch { }
            }
            
            
@@ -234,7 +237,7 @@ namespace JalmeTro
            }
            catch (Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_FinishJob.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_FinishJob.txt", ex.ToString()); } catch { }
            }
            
            
@@ -256,7 +259,7 @@ namespace JalmeTro
            }
            catch (Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_AbortJob.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_AbortJob.txt", ex.ToString()); } catch { }
            }
            
            
@@ -275,7 +278,7 @@ namespace JalmeTro
            }
            catch(Exception ex)           
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_AbortPage.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_AbortPage.txt", ex.ToString()); } catch { }
            }
            
           
@@ -293,7 +296,7 @@ namespace JalmeTro
            }
            catch(Exception ex)
            {
-               System.IO.File.WriteAllText(@"C:\temp\logSystemK_KeepAlive.txt", ex.ToString());
+               try { System.IO.File.WriteAllText(@"C:\temp\logSystemK_KeepAlive.txt", ex.ToString()); } catch { }
            }
            
        }

@@ -39,8 +39,7 @@ namespace JalmeTro
                // lowest byte becomes the first octet; for example, 0x0100007F gives the bytes 7F
                // 00 00 01 and the address 127.0.0.1.
                String sip = (new System.Net.IPAddress(BitConverter.GetBytes(ip))).ToString();
-               String sport = String.Format("{0}", port);
-               string s = String.Format("http://{0}:{1}/PrinolorIO/1.0.0.0/BasicHttp", sip, sport);
+               string s = String.Format("http://{0}:{1}/PrinolorIO/1.0.0.0/BasicHttp", sip, port);
               
                Uri uri = new Uri(s);
                System.ServiceModel.ServiceHost servicehosting = new System.ServiceModel.ServiceHost(typeof(PrinolorIOClient), uri);
@@ -52,8 +51,6 @@ namespace JalmeTro
                System.ServiceModel.Channels.AddressHeader addressHeader = System.ServiceModel.Channels.AddressHeader.CreateAddressHeader("specialservice1", s, 1);
                System.ServiceModel.Channels.AddressHeader[] headers ={addressHeader
                                                           };
-               System.ServiceModel.Channels.AddressHeaderCollection addressHeaderCollection = new System.ServiceModel.Channels.AddressHeaderCollection(headers);
-
                System.ServiceModel.EndpointIdentity endpointIdentity = System.ServiceModel.EndpointIdentity.CreateUpnIdentity("BasicHttpBinding_PrinolorIO");
                // The endpoint carries the same URI, a UPN identity and the single address header
                // built above.
